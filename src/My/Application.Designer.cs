@@ -73,3 +73,34 @@ internal static class MySettingsProperty
         }
     }
 }
+
+internal class MyApplication : WindowsFormsApplicationBase
+{
+    [STAThread()]
+    internal static void Main(string[] args)
+    {
+        MyProject.Application.Run(args);
+    }
+
+    [DebuggerStepThrough()]
+    protected override void OnCreateMainForm()
+    {
+        MainForm = new Form1();
+    }
+}
+
+[StandardModule()]
+[HideModuleName()]
+internal static class MyProject
+{
+    private static readonly MyApplication m_AppObject = new MyApplication();
+
+    [HelpKeyword("My.Application")]
+    internal static MyApplication Application
+    {
+        get
+        {
+            return m_AppObject;
+        }
+    }
+}
