@@ -54,6 +54,7 @@ public partial class Form1 : Form
         Button7 = new Button();
         Button6 = new Button();
         Button8 = new Button();
+        Button9 = new Button();
         SuspendLayout();
         // 
         // TextBox1
@@ -198,12 +199,22 @@ public partial class Form1 : Form
         Button8.Text = "Copiar MD5";
         Button8.UseVisualStyleBackColor = true;
         // 
+        // Button9
+        // 
+        Button9.Location = new Point(228, 212);
+        Button9.Name = "Button9";
+        Button9.Size = new Size(130, 35);
+        Button9.TabIndex = 13;
+        Button9.Text = "Comparar MD5";
+        Button9.UseVisualStyleBackColor = true;
+        // 
         // Form1
         // 
         AutoScaleDimensions = new SizeF(6F, 13F);
         AutoScaleMode = AutoScaleMode.Font;
         BackColor = Color.FromArgb(128, 255, 255);
         ClientSize = new Size(586, 328);
+        Controls.Add(Button9);
         Controls.Add(Button8);
         Controls.Add(Button6);
         Controls.Add(Button7);
@@ -582,6 +593,33 @@ public partial class Form1 : Form
             if (_Button8 is not null)
             {
                 _Button8.Click += Button8_Click;
+            }
+        }
+    }
+
+    private Button _Button9;
+
+    internal virtual Button Button9
+    {
+        [DebuggerNonUserCode()]
+        get
+        {
+            return _Button9;
+        }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode()]
+        set
+        {
+            if (_Button9 is not null)
+            {
+                _Button9.Click -= Button6_Click;
+            }
+
+            _Button9 = value;
+            if (_Button9 is not null)
+            {
+                _Button9.Click += Button6_Click;
             }
         }
     }

@@ -112,35 +112,35 @@ partial class Form1
         string mimd5_1 = "";
         string mimd5_2 = "";
 
-        var md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
-        mimd5_1 = "";
-
-        fileStream1 = File.Open(TextBox1.Text, FileMode.Open, FileAccess.Read);
-
-        //se calcula el MD5 del
-        calculaMD5_1 = md5.ComputeHash(fileStream1);
-        fileStream1.Close();
-        mimd5_1 = System.BitConverter.ToString(calculaMD5_1);
-        mimd5_1 = mimd5_1.Replace("-", "");
-
-        //calcular md5(2)
-
-        var md5_2 = new System.Security.Cryptography.MD5CryptoServiceProvider();
-        mimd5_2 = "";
-        fileStream2 = File.Open(TextBox2.Text, FileMode.Open, FileAccess.Read);
-        //se calcula el MD5 del
-        calculaMD5_2 = md5_2.ComputeHash(fileStream2);
-        fileStream2.Close();
-        mimd5_2 = System.BitConverter.ToString(calculaMD5_2);
-        mimd5_2 = mimd5_2.Replace("-", "");
-
         //Se comparan ambas
-        if (string.Compare(mimd5_1, "") == 0 | string.Compare(mimd5_2, "") == 0)
+        if (string.Compare(TextBox1.Text, "") == 0 | string.Compare(TextBox2.Text, "") == 0)
         {
             Interaction.MsgBox("FALTA LA RUTA DE ACCESO A ALGUNO/AMBOS FICHEROS", MsgBoxStyle.OkOnly);
         }
         else
         {
+            var md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
+            mimd5_1 = "";
+
+            fileStream1 = File.Open(TextBox1.Text, FileMode.Open, FileAccess.Read);
+
+            //se calcula el MD5 del
+            calculaMD5_1 = md5.ComputeHash(fileStream1);
+            fileStream1.Close();
+            mimd5_1 = System.BitConverter.ToString(calculaMD5_1);
+            mimd5_1 = mimd5_1.Replace("-", "");
+
+            //calcular md5(2)
+
+            var md5_2 = new System.Security.Cryptography.MD5CryptoServiceProvider();
+            mimd5_2 = "";
+            fileStream2 = File.Open(TextBox2.Text, FileMode.Open, FileAccess.Read);
+            //se calcula el MD5 del
+            calculaMD5_2 = md5_2.ComputeHash(fileStream2);
+            fileStream2.Close();
+            mimd5_2 = System.BitConverter.ToString(calculaMD5_2);
+            mimd5_2 = mimd5_2.Replace("-", "");
+
             // Both strings come from the same formatting, so they are equal exactly when the two
             // digests match byte for byte.
             if (string.Compare(mimd5_1, mimd5_2) == 0)

@@ -13,6 +13,7 @@ public class Form1Tests : IDisposable
 {
     private readonly Form1 form = new Form1();
     private readonly string file = Path.GetTempFileName();
+    private readonly string other = Path.GetTempFileName();
 
     public Form1Tests()
     {
@@ -23,6 +24,7 @@ public class Form1Tests : IDisposable
     {
         form.Dispose();
         File.Delete(file);
+        File.Delete(other);
     }
 
     // Runs an action on the first modal window (file dialog or message box) that the next click opens.
@@ -109,14 +111,25 @@ public class Form1Tests : IDisposable
     public void Md5ButtonsShowTheChecksumOfEachFile()
     {
         File.WriteAllText(file, "abc");
-        var other = Path.GetTempFileName();
         form.TextBox1.Text = file;
         form.TextBox2.Text = other;
         form.Button4.PerformClick();
         form.Button5.PerformClick();
-        File.Delete(other);
         Assert.Equal("900150983CD24FB0D6963F7D28E17F72", form.TextBox3.Text);
         Assert.Equal("D41D8CD98F00B204E9800998ECF8427E", form.TextBox4.Text);
+    }
+
+    [Fact]
+    public void CompararMd5TellsWhetherTheFilesAreIdenticalOrAPathIsMissing()
+    {
+        File.WriteAllText(file, "abc");
+        form.TextBox1.Text = file;
+        form.TextBox2.Text = other;
+        Assert.Equal("LOS FICHEROS NO SON IDÉNTICOS", MessageAfter(form.Button9));
+        File.WriteAllText(other, "abc");
+        Assert.Equal("LOS FICHEROS SON IDÉNTICOS", MessageAfter(form.Button9));
+        form.TextBox2.Text = "";
+        Assert.Equal("FALTA LA RUTA DE ACCESO A ALGUNO/AMBOS FICHEROS", MessageAfter(form.Button9));
     }
 
     [Fact]
