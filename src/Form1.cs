@@ -69,8 +69,17 @@ partial class Form1
         var md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
         mimd5 = "";
         // The file is opened read-only, so it can be hashed without write access. An empty path,
-        // left when no file was picked, makes File.Open throw before any hashing.
-        fileStream = File.Open(TextBox1.Text, FileMode.Open, FileAccess.Read);
+        // left when no file was picked, or a missing or locked file makes File.Open throw before
+        // any hashing; the error is shown and the box stays empty.
+        try
+        {
+            fileStream = File.Open(TextBox1.Text, FileMode.Open, FileAccess.Read);
+        }
+        catch (Exception ex)
+        {
+            Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
+            return;
+        }
 
         //se calcula el MD5 del
         calculaMD5 = md5.ComputeHash(fileStream);
@@ -94,7 +103,15 @@ partial class Form1
 
         var md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
         mimd5 = "";
-        fileStream = File.Open(TextBox2.Text, FileMode.Open, FileAccess.Read);
+        try
+        {
+            fileStream = File.Open(TextBox2.Text, FileMode.Open, FileAccess.Read);
+        }
+        catch (Exception ex)
+        {
+            Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
+            return;
+        }
         //se calcula el MD5 del
         calculaMD5 = md5.ComputeHash(fileStream);
         fileStream.Close();
@@ -122,7 +139,15 @@ partial class Form1
             var md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
             mimd5_1 = "";
 
-            fileStream1 = File.Open(TextBox1.Text, FileMode.Open, FileAccess.Read);
+            try
+            {
+                fileStream1 = File.Open(TextBox1.Text, FileMode.Open, FileAccess.Read);
+            }
+            catch (Exception ex)
+            {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
+                return;
+            }
 
             //se calcula el MD5 del
             calculaMD5_1 = md5.ComputeHash(fileStream1);
@@ -134,7 +159,15 @@ partial class Form1
 
             var md5_2 = new System.Security.Cryptography.MD5CryptoServiceProvider();
             mimd5_2 = "";
-            fileStream2 = File.Open(TextBox2.Text, FileMode.Open, FileAccess.Read);
+            try
+            {
+                fileStream2 = File.Open(TextBox2.Text, FileMode.Open, FileAccess.Read);
+            }
+            catch (Exception ex)
+            {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
+                return;
+            }
             //se calcula el MD5 del
             calculaMD5_2 = md5_2.ComputeHash(fileStream2);
             fileStream2.Close();
@@ -166,12 +199,18 @@ partial class Form1
     private void Button6_Click_1(object sender, EventArgs e)
     {
         // Clipboard.SetText throws when given an empty string, which is what the box holds before
-        // a checksum has been computed.
-        Clipboard.SetText(TextBox3.Text);
+        // a checksum has been computed, so an empty box copies nothing.
+        if (string.Compare(TextBox3.Text, "") != 0)
+        {
+            Clipboard.SetText(TextBox3.Text);
+        }
     }
 
     private void Button8_Click(object sender, EventArgs e)
     {
-        Clipboard.SetText(TextBox4.Text);
+        if (string.Compare(TextBox4.Text, "") != 0)
+        {
+            Clipboard.SetText(TextBox4.Text);
+        }
     }
 }

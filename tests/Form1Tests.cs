@@ -108,8 +108,10 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void Md5ButtonsShowTheChecksumOfEachFile()
+    public void Md5ButtonsShowTheChecksumOfEachFileOrTheErrorWithNoFile()
     {
+        Assert.NotEmpty(MessageAfter(form.Button4));
+        Assert.NotEmpty(MessageAfter(form.Button5));
         File.WriteAllText(file, "abc");
         form.TextBox1.Text = file;
         form.TextBox2.Text = other;
@@ -130,11 +132,15 @@ public class Form1Tests : IDisposable
         Assert.Equal("LOS FICHEROS SON IDÉNTICOS", MessageAfter(form.Button9));
         form.TextBox2.Text = "";
         Assert.Equal("FALTA LA RUTA DE ACCESO A ALGUNO/AMBOS FICHEROS", MessageAfter(form.Button9));
+        form.TextBox2.Text = other + ".deleted";
+        Assert.Contains(form.TextBox2.Text, MessageAfter(form.Button9));
     }
 
     [Fact]
-    public void CopiarMd5PutsEachChecksumOnTheClipboard()
+    public void CopiarMd5PutsEachChecksumOnTheClipboardAndAnEmptyBoxNothing()
     {
+        form.Button6.PerformClick();
+        form.Button8.PerformClick();
         form.TextBox3.Text = "900150983CD24FB0D6963F7D28E17F72";
         form.TextBox4.Text = "D41D8CD98F00B204E9800998ECF8427E";
         form.Button6.PerformClick();
