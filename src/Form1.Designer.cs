@@ -559,13 +559,13 @@ public partial class Form1 : Form
         {
             if (_Button6 is not null)
             {
-                _Button6.Click -= Button6_Click_1;
+                _Button6.Click -= Button6_Click;
             }
 
             _Button6 = value;
             if (_Button6 is not null)
             {
-                _Button6.Click += Button6_Click_1;
+                _Button6.Click += Button6_Click;
             }
         }
     }
@@ -613,13 +613,13 @@ public partial class Form1 : Form
         {
             if (_Button9 is not null)
             {
-                _Button9.Click -= Button6_Click;
+                _Button9.Click -= Button9_Click;
             }
 
             _Button9 = value;
             if (_Button9 is not null)
             {
-                _Button9.Click += Button6_Click;
+                _Button9.Click += Button9_Click;
             }
         }
     }

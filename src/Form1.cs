@@ -120,7 +120,7 @@ partial class Form1
         TextBox4.Text = mimd5;
     }
 
-    private void Button6_Click(object sender, EventArgs e)
+    private void Button9_Click(object sender, EventArgs e)
     {
         byte[] calculaMD5_1;
         byte[] calculaMD5_2;
@@ -196,7 +196,7 @@ partial class Form1
         Interaction.MsgBox("ComprobadorMD5, es un programa de libre distribución 'FREEWARE' escrito por Jordan Pérez", MsgBoxStyle.OkOnly);
     }
 
-    private void Button6_Click_1(object sender, EventArgs e)
+    private void Button6_Click(object sender, EventArgs e)
     {
         // Clipboard.SetText throws when given an empty string, which is what the box holds before
         // a checksum has been computed, so an empty box copies nothing.
