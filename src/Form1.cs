@@ -14,7 +14,6 @@ partial class Form1
 {
     private void Button1_Click(object sender, EventArgs e)
     {
-        string filename;
         OpenFileDialog ofd = new OpenFileDialog();
         ofd.InitialDirectory = @"c:\";
         ofd.Filter = "Todos los archivos (*.*)|*.*|documentos de pdf (*.pdf)|*.pdf|Power Point (*.ppt)|*.ppt";
@@ -27,8 +26,7 @@ partial class Form1
         // path.
         if (ofd.ShowDialog() == DialogResult.OK)
         {
-            filename = ofd.FileName.ToString();
-            TextBox1.Text = ofd.FileName.ToString();
+            TextBox1.Text = ofd.FileName;
         }
     }
 
@@ -40,7 +38,6 @@ partial class Form1
 
     private void Button3_Click(object sender, EventArgs e)
     {
-        string filename;
         OpenFileDialog ofd = new OpenFileDialog();
         ofd.InitialDirectory = @"c:\";
         ofd.Filter = "Todos los archivos (*.*)|*.*|documentos de pdf (*.pdf)|*.pdf|Power Point (*.ppt)|*.ppt";
@@ -49,8 +46,7 @@ partial class Form1
 
         if (ofd.ShowDialog() == DialogResult.OK)
         {
-            filename = ofd.FileName.ToString();
-            TextBox2.Text = ofd.FileName.ToString();
+            TextBox2.Text = ofd.FileName;
         }
     }
 
