@@ -63,7 +63,6 @@ partial class Form1
         string mimd5 = "";
 
         var md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
-        mimd5 = "";
         // The file is opened read-only, so it can be hashed without write access. An empty path,
         // left when no file was picked, or a missing or locked file makes File.Open throw before
         // any hashing; the error is shown and the box stays empty.
@@ -98,7 +97,6 @@ partial class Form1
         string mimd5 = "";
 
         var md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
-        mimd5 = "";
         try
         {
             fileStream = File.Open(TextBox2.Text, FileMode.Open, FileAccess.Read);
@@ -133,7 +131,6 @@ partial class Form1
         else
         {
             var md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
-            mimd5_1 = "";
 
             try
             {
@@ -154,7 +151,6 @@ partial class Form1
             //calcular md5(2)
 
             var md5_2 = new System.Security.Cryptography.MD5CryptoServiceProvider();
-            mimd5_2 = "";
             try
             {
                 fileStream2 = File.Open(TextBox2.Text, FileMode.Open, FileAccess.Read);
